@@ -38,13 +38,13 @@ namespace AIAOConfig
             // The Log folder comes from the current working directory, not the executable's
             // folder, so the two differ when the program is started from elsewhere.
             string currentDirectory = Directory.GetCurrentDirectory();
-            currentDirectory = currentDirectory + @"\Log";
+            currentDirectory = Path.Combine(currentDirectory, "Log");
             if (!Directory.Exists(currentDirectory))
             {
                 Directory.CreateDirectory(currentDirectory);
             }
             // The trailing separator is passed to explorer.exe as the folder path to open.
-            currentDirectory = currentDirectory + @"\";
+            currentDirectory = currentDirectory + Path.DirectorySeparatorChar;
             Process.Start("explorer.exe", currentDirectory);
             // Blocks the UI thread for 800 ms, so the wait cursor stays visible while Explorer
             // starts. The cursor then goes back to Hand, which is the designer setting.
