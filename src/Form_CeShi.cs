@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace AIAOConfig
@@ -8,15 +7,9 @@ namespace AIAOConfig
     /// I/O test dialog. 读取 lists every channel with the address and name that Form_BCSJDZ
     /// exports and its value; 写入 sends the AO values and DO states of the grid.
     /// </summary>
-    public class Form_CeShi : Form
+    public class Form_CeShi : Form_TongXun
     {
         private AIO_DIO_Info aio_dio = new AIO_DIO_Info();
-        private Label label1;
-        private Label label2;
-        private Label label3;
-        private ComboBox cbCOM;
-        private ComboBox cbBTL;
-        private TextBox txtDZ;
         private Button but_DQ;
         private Button but_XR;
         private DataGridView dgvIO;
@@ -28,7 +21,6 @@ namespace AIAOConfig
         public Form_CeShi()
         {
             InitializeComponent();
-            this.cbCOM.Items.AddRange(SerialPort.GetPortNames());
         }
 
         private void but_DQ_Click(object sender, EventArgs e)
@@ -36,7 +28,7 @@ namespace AIAOConfig
             this.dgvIO.Rows.Clear();
             try
             {
-                using (ModbusRTU mb = new ModbusRTU(this.cbCOM.Text, this.cbBTL.Text, this.txtDZ.Text))
+                using (ModbusRTU mb = DaKai())
                 {
                     string SBXH;
                     Form_PeiZhi.DuPeiZhi(mb, aio_dio, out SBXH);
@@ -76,7 +68,7 @@ namespace AIAOConfig
         {
             try
             {
-                using (ModbusRTU mb = new ModbusRTU(this.cbCOM.Text, this.cbBTL.Text, this.txtDZ.Text))
+                using (ModbusRTU mb = DaKai())
                 {
                     foreach (DataGridViewRow row in this.dgvIO.Rows)
                     {
@@ -112,12 +104,6 @@ namespace AIAOConfig
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.cbCOM = new System.Windows.Forms.ComboBox();
-            this.cbBTL = new System.Windows.Forms.ComboBox();
-            this.txtDZ = new System.Windows.Forms.TextBox();
             this.but_DQ = new System.Windows.Forms.Button();
             this.but_XR = new System.Windows.Forms.Button();
             this.dgvIO = new System.Windows.Forms.DataGridView();
@@ -126,58 +112,6 @@ namespace AIAOConfig
             this.colZ = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgvIO)).BeginInit();
             this.SuspendLayout();
-            // 
-            // label1
-            // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 18);
-            this.label1.Name = "label1";
-            this.label1.Text = "串口：";
-            // 
-            // cbCOM
-            // 
-            this.cbCOM.Location = new System.Drawing.Point(60, 15);
-            this.cbCOM.Name = "cbCOM";
-            this.cbCOM.Size = new System.Drawing.Size(120, 27);
-            this.cbCOM.TabIndex = 0;
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(190, 18);
-            this.label2.Name = "label2";
-            this.label2.Text = "波特率：";
-            // 
-            // cbBTL
-            // 
-            this.cbBTL.Items.AddRange(new object[] {
-            "2400",
-            "4800",
-            "9600",
-            "19200",
-            "38400",
-            "57600",
-            "115200"});
-            this.cbBTL.Location = new System.Drawing.Point(255, 15);
-            this.cbBTL.Name = "cbBTL";
-            this.cbBTL.Size = new System.Drawing.Size(90, 27);
-            this.cbBTL.TabIndex = 1;
-            this.cbBTL.Text = "9600";
-            // 
-            // label3
-            // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(355, 18);
-            this.label3.Name = "label3";
-            this.label3.Text = "地址：";
-            // 
-            // txtDZ
-            // 
-            this.txtDZ.Location = new System.Drawing.Point(405, 15);
-            this.txtDZ.Name = "txtDZ";
-            this.txtDZ.Size = new System.Drawing.Size(50, 26);
-            this.txtDZ.TabIndex = 2;
-            this.txtDZ.Text = "1";
             // 
             // but_DQ
             // 
@@ -233,23 +167,11 @@ namespace AIAOConfig
             // 
             // Form_CeShi
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 20F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(470, 515);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.cbCOM);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.cbBTL);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.txtDZ);
             this.Controls.Add(this.but_DQ);
             this.Controls.Add(this.but_XR);
             this.Controls.Add(this.dgvIO);
-            this.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "Form_CeShi";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "测试";
             ((System.ComponentModel.ISupportInitialize)(this.dgvIO)).EndInit();
             this.ResumeLayout(false);

@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
 
@@ -9,19 +8,13 @@ namespace AIAOConfig
     /// Configuration dialog. 读取 reads the module's configuration block; 高级配置 (DIDO modules)
     /// and 导出寄存器 open the two dialogs on what was read, and stay disabled until a read succeeds.
     /// </summary>
-    public class Form_PeiZhi : Form
+    public class Form_PeiZhi : Form_TongXun
     {
         private byte[] PeiZhi;
         private string SBXH;
         private AIO_DIO_Info aio_dio = new AIO_DIO_Info();
-        private Label label1;
-        private Label label2;
-        private Label label3;
         private Label label4;
         private Label label5;
-        private ComboBox cbCOM;
-        private ComboBox cbBTL;
-        private TextBox txtDZ;
         private TextBox txtSBXH;
         private TextBox txtAI;
         private TextBox txtAO;
@@ -35,7 +28,6 @@ namespace AIAOConfig
         public Form_PeiZhi()
         {
             InitializeComponent();
-            this.cbCOM.Items.AddRange(SerialPort.GetPortNames());
         }
 
         /// <summary>
@@ -59,7 +51,7 @@ namespace AIAOConfig
             this.but_GJPZ.Enabled = this.but_DC.Enabled = false;
             try
             {
-                using (ModbusRTU mb = new ModbusRTU(this.cbCOM.Text, this.cbBTL.Text, this.txtDZ.Text))
+                using (ModbusRTU mb = DaKai())
                 {
                     PeiZhi = DuPeiZhi(mb, aio_dio, out SBXH);
                 }
@@ -86,7 +78,7 @@ namespace AIAOConfig
                 try
                 {
                     // The DIDO functions of channels 1-32 are registers 1027-1058: PeiZhi[57..120].
-                    using (ModbusRTU mb = new ModbusRTU(this.cbCOM.Text, this.cbBTL.Text, this.txtDZ.Text))
+                    using (ModbusRTU mb = DaKai())
                     {
                         mb.Write(1027, PeiZhi, 57, 64);
                     }
@@ -118,14 +110,8 @@ namespace AIAOConfig
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.cbCOM = new System.Windows.Forms.ComboBox();
-            this.cbBTL = new System.Windows.Forms.ComboBox();
-            this.txtDZ = new System.Windows.Forms.TextBox();
             this.txtSBXH = new System.Windows.Forms.TextBox();
             this.txtAI = new System.Windows.Forms.TextBox();
             this.txtAO = new System.Windows.Forms.TextBox();
@@ -135,58 +121,6 @@ namespace AIAOConfig
             this.but_GJPZ = new System.Windows.Forms.Button();
             this.but_DC = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // label1
-            // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 18);
-            this.label1.Name = "label1";
-            this.label1.Text = "串口：";
-            // 
-            // cbCOM
-            // 
-            this.cbCOM.Location = new System.Drawing.Point(60, 15);
-            this.cbCOM.Name = "cbCOM";
-            this.cbCOM.Size = new System.Drawing.Size(120, 27);
-            this.cbCOM.TabIndex = 0;
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(190, 18);
-            this.label2.Name = "label2";
-            this.label2.Text = "波特率：";
-            // 
-            // cbBTL
-            // 
-            this.cbBTL.Items.AddRange(new object[] {
-            "2400",
-            "4800",
-            "9600",
-            "19200",
-            "38400",
-            "57600",
-            "115200"});
-            this.cbBTL.Location = new System.Drawing.Point(255, 15);
-            this.cbBTL.Name = "cbBTL";
-            this.cbBTL.Size = new System.Drawing.Size(90, 27);
-            this.cbBTL.TabIndex = 1;
-            this.cbBTL.Text = "9600";
-            // 
-            // label3
-            // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(355, 18);
-            this.label3.Name = "label3";
-            this.label3.Text = "地址：";
-            // 
-            // txtDZ
-            // 
-            this.txtDZ.Location = new System.Drawing.Point(405, 15);
-            this.txtDZ.Name = "txtDZ";
-            this.txtDZ.Size = new System.Drawing.Size(50, 26);
-            this.txtDZ.TabIndex = 2;
-            this.txtDZ.Text = "1";
             // 
             // but_DQ
             // 
@@ -268,15 +202,7 @@ namespace AIAOConfig
             // 
             // Form_PeiZhi
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 20F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(470, 190);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.cbCOM);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.cbBTL);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.txtDZ);
             this.Controls.Add(this.but_DQ);
             this.Controls.Add(this.but_GJPZ);
             this.Controls.Add(this.but_DC);
@@ -287,11 +213,7 @@ namespace AIAOConfig
             this.Controls.Add(this.txtAO);
             this.Controls.Add(this.txtDI);
             this.Controls.Add(this.txtDO);
-            this.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "Form_PeiZhi";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "配置";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace AIAOConfig
@@ -9,15 +8,9 @@ namespace AIAOConfig
     /// Firmware upgrade dialog. 升级 sends the file's length to register 0x7FFE, then the file in
     /// 64-byte blocks to 0x8000 + k; the module programs it once it holds the whole length.
     /// </summary>
-    public class Form_ShengJi : Form
+    public class Form_ShengJi : Form_TongXun
     {
-        private Label label1;
-        private Label label2;
-        private Label label3;
         private Label label4;
-        private ComboBox cbCOM;
-        private ComboBox cbBTL;
-        private TextBox txtDZ;
         private TextBox txtWJ;
         private Button but_XZ;
         private Button but_SJ;
@@ -27,7 +20,6 @@ namespace AIAOConfig
         public Form_ShengJi()
         {
             InitializeComponent();
-            this.cbCOM.Items.AddRange(SerialPort.GetPortNames());
         }
 
         private void but_XZ_Click(object sender, EventArgs e)
@@ -62,7 +54,7 @@ namespace AIAOConfig
             this.progressBar1.Value = 0;
             try
             {
-                using (ModbusRTU mb = new ModbusRTU(this.cbCOM.Text, this.cbBTL.Text, this.txtDZ.Text))
+                using (ModbusRTU mb = DaKai())
                 {
                     mb.Write(0x7FFE, new byte[] { (byte)(WJ.Length >> 24), (byte)(WJ.Length >> 16), (byte)(WJ.Length >> 8), (byte)WJ.Length }, 0, 4);
                     for (int k = 0; k < blocks; k++)
@@ -96,70 +88,12 @@ namespace AIAOConfig
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.cbCOM = new System.Windows.Forms.ComboBox();
-            this.cbBTL = new System.Windows.Forms.ComboBox();
-            this.txtDZ = new System.Windows.Forms.TextBox();
             this.txtWJ = new System.Windows.Forms.TextBox();
             this.but_XZ = new System.Windows.Forms.Button();
             this.but_SJ = new System.Windows.Forms.Button();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.SuspendLayout();
-            // 
-            // label1
-            // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 18);
-            this.label1.Name = "label1";
-            this.label1.Text = "串口：";
-            // 
-            // cbCOM
-            // 
-            this.cbCOM.Location = new System.Drawing.Point(60, 15);
-            this.cbCOM.Name = "cbCOM";
-            this.cbCOM.Size = new System.Drawing.Size(120, 27);
-            this.cbCOM.TabIndex = 0;
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(190, 18);
-            this.label2.Name = "label2";
-            this.label2.Text = "波特率：";
-            // 
-            // cbBTL
-            // 
-            this.cbBTL.Items.AddRange(new object[] {
-            "2400",
-            "4800",
-            "9600",
-            "19200",
-            "38400",
-            "57600",
-            "115200"});
-            this.cbBTL.Location = new System.Drawing.Point(255, 15);
-            this.cbBTL.Name = "cbBTL";
-            this.cbBTL.Size = new System.Drawing.Size(90, 27);
-            this.cbBTL.TabIndex = 1;
-            this.cbBTL.Text = "9600";
-            // 
-            // label3
-            // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(355, 18);
-            this.label3.Name = "label3";
-            this.label3.Text = "地址：";
-            // 
-            // txtDZ
-            // 
-            this.txtDZ.Location = new System.Drawing.Point(405, 15);
-            this.txtDZ.Name = "txtDZ";
-            this.txtDZ.Size = new System.Drawing.Size(50, 26);
-            this.txtDZ.TabIndex = 2;
-            this.txtDZ.Text = "1";
             // 
             // label4
             // 
@@ -201,25 +135,13 @@ namespace AIAOConfig
             // 
             // Form_ShengJi
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 20F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(470, 145);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.cbCOM);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.cbBTL);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.txtDZ);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.txtWJ);
             this.Controls.Add(this.but_XZ);
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.but_SJ);
-            this.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "Form_ShengJi";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "升级";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -61,7 +61,7 @@ namespace AIAOConfig
             this.txtGX.ReadOnly = true;
             this.txtGX.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtGX.Size = new System.Drawing.Size(456, 170);
-            this.txtGX.TabIndex = 1;
+            this.txtGX.TabIndex = 2;
             // 
             // but_QD
             // 
@@ -69,7 +69,7 @@ namespace AIAOConfig
             this.but_QD.Location = new System.Drawing.Point(393, 222);
             this.but_QD.Name = "but_QD";
             this.but_QD.Size = new System.Drawing.Size(75, 29);
-            this.but_QD.TabIndex = 2;
+            this.but_QD.TabIndex = 1;
             this.but_QD.Text = "确定";
             this.but_QD.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.but_QD.UseVisualStyleBackColor = true;
