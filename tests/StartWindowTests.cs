@@ -27,7 +27,9 @@ namespace AIAOConfig.Tests
             string[] files = Directory.GetFiles(ExportFolder);
             Assert.AreEqual(1, files.Length);
             StringAssert.StartsWith(name.Trim() + "_寄存器列表_", Path.GetFileName(files[0]));
-            return File.ReadAllLines(files[0]);
+            string[] lines = File.ReadAllLines(files[0]);
+            Directory.Delete(ExportFolder, true);
+            return lines;
         }
 
         [Test]
