@@ -9,7 +9,6 @@ namespace AIAOConfig
     /// </summary>
     public class Form_CeShi : Form_TongXun
     {
-        private AIO_DIO_Info aio_dio = new AIO_DIO_Info();
         private Button but_DQ;
         private Button but_XR;
         private DataGridView dgvIO;
@@ -30,6 +29,7 @@ namespace AIAOConfig
             {
                 using (ModbusRTU mb = DaKai())
                 {
+                    AIO_DIO_Info aio_dio = new AIO_DIO_Info();
                     string SBXH;
                     Form_PeiZhi.DuPeiZhi(mb, aio_dio, out SBXH);
                     TianJia(mb, 0x03, 0, aio_dio.AICOUNT, 40000, "AI", true);
@@ -57,7 +57,7 @@ namespace AIAOConfig
             byte[] resp = mb.Read(GNM, start, count);
             for (int i = 0; i < count; i++)
             {
-                int value = GNM == 0x03 ? resp[3 + 2 * i] << 8 | resp[4 + 2 * i] : resp[3 + i / 8] >> (i % 8) & 1;
+                int value = GNM == 0x03 ? ModbusRTU.JiCunQi(resp, i) : resp[3 + i / 8] >> (i % 8) & 1;
                 int row = this.dgvIO.Rows.Add((JiShu + start + i).ToString().PadLeft(5, '0'), MC + (i + 1) + "_VALUE", value);
                 this.dgvIO.Rows[row].ReadOnly = ShuRu;
                 this.dgvIO.Rows[row].Tag = start + i;

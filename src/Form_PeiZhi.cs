@@ -38,11 +38,11 @@ namespace AIAOConfig
         {
             byte[] PeiZhi = mb.Read(0x03, 1000, 59);
             SBXH = Encoding.ASCII.GetString(PeiZhi, 3, 16).TrimEnd('\0');
-            aio_dio.IFAIODIO = PeiZhi[19] << 8 | PeiZhi[20];
-            aio_dio.AICOUNT = PeiZhi[21] << 8 | PeiZhi[22];
-            aio_dio.AOCOUNT = PeiZhi[23] << 8 | PeiZhi[24];
-            aio_dio.DICOUNT = PeiZhi[25] << 8 | PeiZhi[26];
-            aio_dio.DOCOUNT = PeiZhi[27] << 8 | PeiZhi[28];
+            aio_dio.IFAIODIO = ModbusRTU.JiCunQi(PeiZhi, 8);
+            aio_dio.AICOUNT = ModbusRTU.JiCunQi(PeiZhi, 9);
+            aio_dio.AOCOUNT = ModbusRTU.JiCunQi(PeiZhi, 10);
+            aio_dio.DICOUNT = ModbusRTU.JiCunQi(PeiZhi, 11);
+            aio_dio.DOCOUNT = ModbusRTU.JiCunQi(PeiZhi, 12);
             return PeiZhi;
         }
 

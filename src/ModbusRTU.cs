@@ -126,6 +126,14 @@ namespace AIAOConfig
         }
 
         /// <summary>
+        /// Register r of the answer to a 0x03 read (resp as Read returns it), high byte first.
+        /// </summary>
+        public static int JiCunQi(byte[] resp, int r)
+        {
+            return resp[3 + 2 * r] << 8 | resp[4 + 2 * r];
+        }
+
+        /// <summary>
         /// CRC-16 (Modbus) of the first n bytes; the low byte is sent first.
         /// </summary>
         public static ushort CRC16(byte[] data, int n)
