@@ -40,10 +40,13 @@ namespace AIAOConfig
         {
             // Builds a 14-digit timestamp: a four-digit year, then month, day, hour, minute and
             // second, each padded to two digits.
-            string strDateTime = System.DateTime.Now.Year.ToString() + System.DateTime.Now.Month.ToString().PadLeft(2, '0') + System.DateTime.Now.Day.ToString().PadLeft(2, '0') + System.DateTime.Now.Hour.ToString().PadLeft(2, '0') +
-              System.DateTime.Now.Minute.ToString().PadLeft(2, '0') + System.DateTime.Now.Second.ToString().PadLeft(2, '0');
+            System.DateTime now = System.DateTime.Now;
+            string strDateTime = now.Year.ToString() + now.Month.ToString().PadLeft(2, '0') + now.Day.ToString().PadLeft(2, '0') + now.Hour.ToString().PadLeft(2, '0') +
+              now.Minute.ToString().PadLeft(2, '0') + now.Second.ToString().PadLeft(2, '0');
             // An empty or blank name still gives a valid file name, starting with "_寄存器列表_".
-            string CSV_FileName = this.txtRlzName.Text.Trim() + "_寄存器列表_" + strDateTime + ".CSV";
+            // Characters that cannot stand in a file name, path separators among them, become '_',
+            // so the file is always written in the export folder.
+            string CSV_FileName = string.Join("_", this.txtRlzName.Text.Trim().Replace('\\', '/').Split(System.IO.Path.GetInvalidFileNameChars())) + "_寄存器列表_" + strDateTime + ".CSV";
             string startupPath = System.Windows.Forms.Application.StartupPath;
             startupPath = startupPath + "\\导出寄存器\\";
             if (!System.IO.Directory.Exists(startupPath))

@@ -11,7 +11,7 @@ namespace AIAOConfig.Tests
     {
         private static readonly string ExportFolder = Path.Combine(Application.StartupPath, "导出寄存器");
 
-        private static string[] Export(string name, AIO_DIO_Info aio_dio)
+        private static string[] Export(string name, string fileName, AIO_DIO_Info aio_dio)
         {
             if (Directory.Exists(ExportFolder))
             {
@@ -26,7 +26,7 @@ namespace AIAOConfig.Tests
             }
             string[] files = Directory.GetFiles(ExportFolder);
             Assert.AreEqual(1, files.Length);
-            StringAssert.StartsWith(name.Trim() + "_寄存器列表_", Path.GetFileName(files[0]));
+            StringAssert.StartsWith(fileName + "_寄存器列表_", Path.GetFileName(files[0]));
             string[] lines = File.ReadAllLines(files[0]);
             Directory.Delete(ExportFolder, true);
             return lines;
@@ -35,7 +35,7 @@ namespace AIAOConfig.Tests
         [Test]
         public void ExportWritesTheRegisterTable()
         {
-            string[] lines = Export("t1", new AIO_DIO_Info { AICOUNT = 4, AOCOUNT = 2, DICOUNT = 3, DOCOUNT = 2 });
+            string[] lines = Export("t1", "t1", new AIO_DIO_Info { AICOUNT = 4, AOCOUNT = 2, DICOUNT = 3, DOCOUNT = 2 });
             CollectionAssert.AreEqual(new[] { "寄存器地址,变量名称",
                 "40000,AI1_VALUE", "40001,AI2_VALUE", "40002,AI3_VALUE", "40003,AI4_VALUE", "40004,AO1_VALUE", "40005,AO2_VALUE",
                 "10000,DI1_VALUE", "10001,DI2_VALUE", "10002,DI3_VALUE", "00003,DO1_VALUE", "00004,DO2_VALUE" }, lines);
@@ -44,8 +44,15 @@ namespace AIAOConfig.Tests
         [Test]
         public void ExportOfADidoModuleWithNoNameHasOnlyTheHeader()
         {
-            string[] lines = Export(" ", new AIO_DIO_Info { IFAIODIO = 1, DICOUNT = 8 });
+            string[] lines = Export(" ", "", new AIO_DIO_Info { IFAIODIO = 1, DICOUNT = 8 });
             CollectionAssert.AreEqual(new[] { "寄存器地址,变量名称" }, lines);
+        }
+
+        [Test]
+        public void ExportOfANameWithSeparatorsStaysInTheExportFolder()
+        {
+            string[] lines = Export("1/2号柜\\B", "1_2号柜_B", new AIO_DIO_Info { AICOUNT = 1 });
+            CollectionAssert.AreEqual(new[] { "寄存器地址,变量名称", "40000,AI1_VALUE" }, lines);
         }
 
         private static Form_GJPZ_SRCS Advanced(byte[] PeiZhi)
