@@ -90,6 +90,7 @@ namespace AIAOConfig
                 }
             }
             form_GJPZ_SRCS.Close();
+            form_GJPZ_SRCS.Dispose();
         }
 
         private void but_DC_Click(object sender, EventArgs e)
@@ -97,6 +98,7 @@ namespace AIAOConfig
             Form_BCSJDZ form_BCSJDZ = new Form_BCSJDZ(PeiZhi, aio_dio);
             form_BCSJDZ.ShowDialog();
             form_BCSJDZ.Close();
+            form_BCSJDZ.Dispose();
         }
 
         protected override void Dispose(bool disposing)

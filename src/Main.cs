@@ -58,6 +58,7 @@ namespace AIAOConfig
             Form_Update form_update = new Form_Update();
             form_update.ShowDialog();
             form_update.Close();
+            form_update.Dispose();
         }
 
         private void lab_gy_Click(object sender, EventArgs e)
@@ -65,6 +66,7 @@ namespace AIAOConfig
             Form_About form_about = new Form_About();
             form_about.ShowDialog();
             form_about.Close();
+            form_about.Dispose();
         }
 
         /// <summary>
@@ -133,6 +135,7 @@ namespace AIAOConfig
             Form_PeiZhi form_PeiZhi = new Form_PeiZhi();
             form_PeiZhi.ShowDialog();
             form_PeiZhi.Close();
+            form_PeiZhi.Dispose();
         }
 
         private void btn_ShenJi_Click(object sender, EventArgs e)
@@ -140,6 +143,7 @@ namespace AIAOConfig
             Form_ShengJi form_ShengJi = new Form_ShengJi();
             form_ShengJi.ShowDialog();
             form_ShengJi.Close();
+            form_ShengJi.Dispose();
         }
 
         private void btn_CeShi_Click(object sender, EventArgs e)
@@ -147,6 +151,7 @@ namespace AIAOConfig
             Form_CeShi form_CeShi = new Form_CeShi();
             form_CeShi.ShowDialog();
             form_CeShi.Close();
+            form_CeShi.Dispose();
         }
 
         protected override void Dispose(bool disposing)
